@@ -17,10 +17,11 @@ namespace BradeVel.Drivers.SOLVIMEX_SYS {
 
         // Override the DownButton method to have custom behavior when the down button is pressed
         public override void DownButton() {
-            int tick = (int)Value / 4;
+            int tick = (int)System.Math.Floor(Value / 4);
             if ((decimal)(tick * 4) != Value) {
-                // Snapping up first makes the step down land on the lower grid point: 7 becomes 8,
-                // then 4 with an Increment of 4. Near Maximum, the lower multiple is kept instead.
+                // tick is floored, so tick * 4 is the lower grid point and snapping up first makes the
+                // step down land on it: 7 becomes 8, then 4, and -5 becomes -4, then -8, with an
+                // Increment of 4. Near Maximum, the lower multiple is kept instead.
                 if ((decimal)(tick * 4) >= Maximum - 4)
                     Value = (decimal)(tick * 4);
                 else
