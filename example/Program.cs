@@ -5,7 +5,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using BradeVel.BaseClasses.EditDriver;
-using BradeVel.Drivers.SOLVIMEX_SYS;
 
 namespace BradeVel.Drivers.SOLVIMEX_SYS.Example
 {
