@@ -88,11 +88,7 @@ namespace BradeVel.BaseClasses.EditDriver
 			}
 
 			if (m_api[strPropertyName] == null)
-			{
-				string s;
-				m_api.GetDefaultProperty(strPropertyName, out s);
-				m_api[strPropertyName] = s;
-			}
+				StoreDefault(strPropertyName);
 			ctl.Text = (string)m_api[strPropertyName];
 			if (m_IsSummary)
 				AddSummary(strPropertyName, ctl.Text);
@@ -151,13 +147,16 @@ namespace BradeVel.BaseClasses.EditDriver
 		public void SetDefaultValue(bool bReload)
 		{
 			foreach (string name in m_TitleTbl.Keys)
-			{
-				string s;
-				m_api.GetDefaultProperty(name, out s);
-				m_api[name] = s;
-			}
+				StoreDefault(name);
 			if (bReload)
 				UpdateData(false);
+		}
+
+		private void StoreDefault(string strPropertyName)
+		{
+			string s;
+			m_api.GetDefaultProperty(strPropertyName, out s);
+			m_api[strPropertyName] = s;
 		}
 	}
 }
