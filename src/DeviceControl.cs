@@ -486,7 +486,6 @@ namespace BradeVel.Drivers.SOLVIMEX_SYS
 		/// <remarks>이 함수는 EDIT Driver에서 자동으로 호출되며, EDIT Driver가 <i>UpdateData</i>, <i>ModeCheck</i> 기능을 대행한다.</remarks>
 		public override uint DoDataExchange( bool bSave )
 		{
-			object value;
 			ushort dev_model;
 			string addr;
 			bool b_bit;
@@ -499,8 +498,7 @@ namespace BradeVel.Drivers.SOLVIMEX_SYS
 				// exception.
 				if (Group == null) return UInt32.MaxValue;		// device 그룹이 아니면 return
 				
-				value = m_api["dev,model"];		// device의 model값을 구한다.
-				dev_model = Convert.ToUInt16( value );
+				dev_model = Convert.ToUInt16( m_api["dev,model"] );		// device의 model값을 구한다.
 
 				if (bSave)	//사용자가 설정한 값을 address로 변환
 				{
