@@ -847,33 +847,33 @@ namespace BradeVel.Drivers.SOLVIMEX_SYS
 			// Zoom is stored as a code, not as the list index. Save maps indices 0-2 to 101-103
 			// and every later index i to i-2 (3 becomes 1, 34 becomes 32); load reverses this, so
 			// codes below 100 get 2 added and the rest lose 101.
-			int nUInt16;
+			int nZoom;
 			if( bSave )
 			{
-				nUInt16 = cmbZoom.SelectedIndex;
-				if( nUInt16 < 3 )
+				nZoom = cmbZoom.SelectedIndex;
+				if( nZoom < 3 )
 				{
-					nUInt16 += 101;
+					nZoom += 101;
 				}
 				else
 				{
-					nUInt16 -= 2;
+					nZoom -= 2;
 				}
-				m_api[ string.Format( "[node],{0}", "CamZoom" )] = nUInt16.ToString();
+				m_api[ string.Format( "[node],{0}", "CamZoom" )] = nZoom.ToString();
 			}
 			else
 			{
-				nUInt16 = Int32.Parse( m_api[ string.Format( "[node],{0}", "CamZoom" )].ToString() );
-				if( nUInt16 < 100 )
+				nZoom = Int32.Parse( m_api[ string.Format( "[node],{0}", "CamZoom" )].ToString() );
+				if( nZoom < 100 )
 				{
-					nUInt16 += 2;
+					nZoom += 2;
 				}
 				else
 				{
-					nUInt16 -= 101;
+					nZoom -= 101;
 				}
 				
-				cmbZoom.SelectedIndex = nUInt16;
+				cmbZoom.SelectedIndex = nZoom;
 				if( m_IsSummary == true )
 				{
 					string sSelectedItem = cmbZoom.SelectedItem.ToString();
@@ -953,8 +953,7 @@ namespace BradeVel.Drivers.SOLVIMEX_SYS
 			{
 				object pass = m_api[ string.Format( "[node],{0}", "UsrPasswd" )];
 				// A password missing from the store shows as an empty box.
-				string tmp = ( pass == null ) ? string.Empty : pass.ToString();
-				txtUsrPasswd.Text = tmp;
+				txtUsrPasswd.Text = ( pass == null ) ? string.Empty : pass.ToString();
 
 				if( m_IsSummary )
 				{
@@ -1005,7 +1004,7 @@ namespace BradeVel.Drivers.SOLVIMEX_SYS
 								hlen = hl;
 							// An out-of-range entry is not stored; the spinner is reloaded from
 							// the stored value instead.
-							if(decimal.Parse(ctl.Text) > upd.Maximum || decimal.Parse(ctl.Text.ToString()) < upd.Minimum)
+							if(decimal.Parse(ctl.Text) > upd.Maximum || decimal.Parse(ctl.Text) < upd.Minimum)
 							{
 								this.DDX_Text(false, ctl, strPropertyName);
 								return;
